@@ -1,0 +1,353 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Runtime.CompilerServices;
+
+
+namespace IncBackup
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+
+        public Form1()
+        {
+            Load += new EventHandler(Form1_Load);
+
+            //This call is required by the Windows Form Designer.
+            this.InitializeComponent();
+
+        }
+        private global::System.Windows.Forms.FolderBrowserDialog theFolderBrowser = new global::System.Windows.Forms.FolderBrowserDialog();
+        private global::System.Windows.Forms.ListBox listbox2 = new global::System.Windows.Forms.ListBox();
+        private global::System.Windows.Forms.ListBox listbox3 = new global::System.Windows.Forms.ListBox();
+        private string backfile;
+        private global::System.IO.FileNotFoundException hata = new global::System.IO.FileNotFoundException();
+        private global::System.Data.DataTable folders = new global::System.Data.DataTable();
+        private global::System.Data.DataRow rowid;
+
+        private void basefold_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            theFolderBrowser.Description = "Please select main folder for checking";
+            theFolderBrowser.ShowNewFolderButton = false;
+            theFolderBrowser.RootFolder = global::System.Environment.SpecialFolder.Desktop;
+            theFolderBrowser.SelectedPath = My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
+            if (theFolderBrowser.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+            {
+                mainfold.Text = theFolderBrowser.SelectedPath;
+            }
+        }
+
+        private void TextBox1_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+
+            theFolderBrowser.Description = "Please select backup folder";
+            theFolderBrowser.ShowNewFolderButton = false;
+            theFolderBrowser.RootFolder = global::System.Environment.SpecialFolder.Desktop;
+            theFolderBrowser.SelectedPath = My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
+            if (theFolderBrowser.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+            {
+                backfold.Text = theFolderBrowser.SelectedPath;
+            }
+
+        }
+
+        private void backfold_TextChanged(object sender, EventArgs e)
+        {
+
+
+        }
+
+
+
+        private void Button1_Click_1(object sender, EventArgs e)
+        {
+            // Both folder boxes must be non-empty; no other check is made on the paths here.
+            if (!(Operators.CompareString(mainfold.Text, "", false) == 0) & !(Operators.CompareString(backfold.Text, "", false) == 0))
+            {
+                rowid = folders.NewRow();
+                rowid["mainfold"] = mainfold.Text;
+                rowid["backfold"] = backfold.Text;
+                if (newcopy.Checked)
+                {
+                    rowid["newcopy"] = "Yes";
+                }
+                else
+                {
+                    rowid["newcopy"] = "No";
+                }
+                if (oldcopy.Checked)
+                {
+                    rowid["oldcopy"] = "Yes";
+                }
+                else
+                {
+                    rowid["oldcopy"] = "No";
+                }
+                if (subfold.Checked)
+                {
+                    rowid["subfold"] = "Yes";
+                }
+                else
+                {
+                    rowid["subfold"] = "No";
+                }
+                // Only the first two characters of the backup path are kept, e.g. "D:\Backup"
+                // gives "D:". The same value goes to both the new and old drive fields.
+                rowid["newfold"] = Strings.Mid(backfold.Text, 1, 2);
+                rowid["oldfold"] = Strings.Mid(backfold.Text, 1, 2);
+                // New rows always start with "thumbs.db" as the excepted file.
+                rowid["except"] = "thumbs.db";
+                folders.Rows.Add(rowid);
+            }
+            else
+            {
+                Interaction.MsgBox("You need to enter main and backup folder names !", MsgBoxStyle.OkOnly, null);
+            }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+            // E-mail settings come from the VB per-user settings store. They are written back only
+            // after a successful send, so values typed before a failed send are not kept.
+            emailadr.Text = Interaction.GetSetting("Incbackup", "E-mail", "Address", "");
+            smtpadr.Text = Interaction.GetSetting("Incbackup", "E-mail", "Smtp Address", "");
+            smtpport.Text = Interaction.GetSetting("Incbackup", "E-mail", "Smtp Port", "");
+            toadr.Text = Interaction.GetSetting("Incbackup", "E-mail", "To", "");
+            if (Operators.CompareString(smtpadr.Text, "", false) == 0)
+            {
+                // The server and port fall back to the same defaults the designer sets when
+                // nothing has been stored yet.
+                smtpadr.Text = "auth.smtp.1and1.co.uk";
+            }
+            if (Operators.CompareString(smtpport.Text, "", false) == 0)
+            {
+                smtpport.Text = "25";
+            }
+            folders.Columns.Add("mainfold", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("backfold", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("newcopy", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("newfold", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("oldcopy", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("oldfold", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("subfold", global::System.Type.GetType("System.String"));
+            folders.Columns.Add("except", global::System.Type.GetType("System.String"));
+            folders.Columns[0].AllowDBNull = true;
+            folders.Columns[1].AllowDBNull = true;
+            folders.Columns[2].AllowDBNull = true;
+            folders.Columns[3].AllowDBNull = true;
+            folders.Columns[4].AllowDBNull = true;
+            folders.Columns[5].AllowDBNull = true;
+            folders.Columns[6].AllowDBNull = true;
+            folders.Columns[7].AllowDBNull = true;
+            // mainfold is the primary key, so each main folder can appear only once. Adding it
+            // again from Button1 throws a ConstraintException.
+            folders.PrimaryKey = new DataColumn[] { folders.Columns[0] };
+            // The columns must exist before binding, because the header renames below index
+            // DataGridView1.Columns in the order they were added.
+            DataGridView1.DataSource = folders;
+            DataGridView1.Columns[0].HeaderText = "Main Folder";
+            DataGridView1.Columns[1].HeaderText = "Backup Folder";
+            DataGridView1.Columns[2].HeaderText = "Copy New Ver.";
+            DataGridView1.Columns[3].HeaderText = "New Drive";
+            DataGridView1.Columns[4].HeaderText = "Copy Old Ver.";
+            DataGridView1.Columns[5].HeaderText = "Old Drive";
+            DataGridView1.Columns[6].HeaderText = "Sub Folder";
+            DataGridView1.Columns[7].HeaderText = "Except Files";
+
+            ProjectData.ClearProjectError();
+            try
+            {
+                // The folder list is read from a fixed-width file, and lines that do not start
+                // with "|" are skipped. Any failure, including a missing file, is swallowed by the
+                // catch below, so the form still opens with an empty list.
+                StreamReader sr = new StreamReader("c:\\windows\\incbackup.ini");
+                string read_line;
+                while (true)
+                {
+                    if (sr.EndOfStream)
+                        break;
+                    read_line = sr.ReadLine();
+                    if (Operators.CompareString(Strings.Mid(read_line, 1, 1), "|", false) == 0)
+                    {
+                        rowid = folders.NewRow();
+                        // Field positions are 1-based Mid offsets. Main folder is columns 2-51,
+                        // backup folder 52-101, then three 3-char Yes/No flags at 102, 105 and
+                        // 108, a 20-char except list at 111, and 2-char drive fields at 131 and
+                        // 133. Trim strips the padding, so paths longer than their 50-char slot
+                        // are cut short.
+                        rowid["mainfold"] = Strings.Trim(Strings.Mid(read_line, 2, 50));
+                        rowid["backfold"] = Strings.Trim(Strings.Mid(read_line, 52, 50));
+                        rowid["newcopy"] = Strings.Trim(Strings.Mid(read_line, 102, 3));
+                        rowid["oldcopy"] = Strings.Trim(Strings.Mid(read_line, 105, 3));
+                        rowid["subfold"] = Strings.Trim(Strings.Mid(read_line, 108, 3));
+                        rowid["except"] = Strings.Trim(Strings.Mid(read_line, 111, 20));
+                        rowid["newfold"] = Strings.Trim(Strings.Mid(read_line, 131, 2));
+                        rowid["oldfold"] = Strings.Trim(Strings.Mid(read_line, 133, 2));
+                        // If today's "yy-M-dd-New" folder already exists under any listed backup
+                        // folder, the compress controls are shown once. The !filecomp.Visible test
+                        // keeps later rows from repeating this. For example, on 5 March 2024 the
+                        // folder name is "24-3-05-New".
+                        if (Directory.Exists(Conversions.ToString(rowid["backfold"] + "\\" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + "-New")) && !filecomp.Visible)
+                        {
+                            csifrelab.Visible = true;
+                            csifre.Visible = true;
+                            filecomp.Visible = true;
+                            email_enable(true);
+                        }
+                        // Rows.Add throws on a duplicate mainfold because that column is the
+                        // primary key. The catch then ends the whole load, so rows after a
+                        // duplicate line are not read.
+                        folders.Rows.Add(rowid);
+                    }
+                }
+                sr.Close();
+            }
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            MsgBoxResult ans = Interaction.MsgBox("Would you like to delete this row ?", MsgBoxStyle.OkCancel, null);
+            if (ans == MsgBoxResult.Ok && DataGridView1.CurrentRow != null)
+            {
+                // Removing the grid row also removes the bound row from the folders table. Nothing
+                // is written to the ini file until the folder list is saved.
+                DataGridView1.Rows.Remove(DataGridView1.CurrentRow);
+            }
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+
+        }
+        private string secilen;
+        private bool geciktir;
+        private void emailsend_Click_1(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(sifre.Text, "", false) == 0)
+            {
+                Interaction.MsgBox("You need to enter your password into password field !", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            // The archive name depends on today's date, e.g. "c:\temp\incbackup-24-3-05.rar". An
+            // archive made before midnight is not found after the date changes.
+            string fileName = "c:\\temp\\incbackup-";
+            if (!File.Exists(fileName + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar"))
+            {
+                Interaction.MsgBox("You need to compress new files folder before send the e-mail ", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            if (Interaction.MsgBox("Would you like to send c:\\temp\\incbackup-" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar file by e-mail to " + toadr.Text + " ?", MsgBoxStyle.YesNo, null) != MsgBoxResult.Yes)
+            {
+                return;
+            }
+            emailsend.Text = "Wait (E-mail is sending)";
+            emailsend.Enabled = false;
+            try
+            {
+                var myMessage = new System.Net.Mail.MailMessage();
+                myMessage.From = new System.Net.Mail.MailAddress(emailadr.Text);
+                myMessage.To.Add(toadr.Text);
+                myMessage.Subject = "Backup";
+                myMessage.Body = "This e-mail sent from the incbackup software.";
+                System.Net.Mail.Attachment att = new System.Net.Mail.Attachment(fileName + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar");
+                myMessage.Attachments.Add(att);
+                System.Net.Mail.SmtpClient smtpServer = new System.Net.Mail.SmtpClient();
+                smtpServer.Credentials = new System.Net.NetworkCredential(emailadr.Text, sifre.Text);
+                // A non-numeric port text throws here and is reported by the catch below.
+                smtpServer.Port = Conversions.ToInteger(smtpport.Text);
+                smtpServer.Host = smtpadr.Text;
+                smtpServer.Send(myMessage);
+                emailsend.Text = "Send .rar file by E-mail";
+                emailsend.Enabled = true;
+                Interaction.MsgBox("The e-mail has been sent.", MsgBoxStyle.OkOnly, null);
+                Interaction.SaveSetting("Incbackup", "E-mail", "Address", emailadr.Text);
+                Interaction.SaveSetting("Incbackup", "E-mail", "Smtp Address", smtpadr.Text);
+                Interaction.SaveSetting("Incbackup", "E-mail", "Smtp Port", smtpport.Text);
+                Interaction.SaveSetting("Incbackup", "E-mail", "To", toadr.Text);
+            }
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception ex2 = ex;
+                Interaction.MsgBox(ex2.ToString(), MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+            // The button is reset after both success and failure, so it never stays disabled.
+            emailsend.Text = "Send .rar file by E-mail";
+            emailsend.Enabled = true;
+        }
+
+        /// <summary>
+        /// The e-mail controls are shown only when today's archive exists. The argument is not
+        /// read, and the result is ignored by the caller in Form1_Load.
+        /// </summary>
+        private object email_enable(bool a1)
+        {
+            if (File.Exists("c:\\temp\\incbackup-" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar"))
+            {
+                emaillab.Visible = true;
+                emailadr.Visible = true;
+                tolab.Visible = true;
+                toadr.Visible = true;
+                smtpadr.Visible = true;
+                smtpport.Visible = true;
+                sifrelab.Visible = true;
+                sifre.Visible = true;
+                emailsend.Visible = true;
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            // Timer1 re-runs the full backup on each tick, using the same handler as the manual
+            // button.
+            Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            // A delay of "0" does nothing, so no timer is started.
+            if (Operators.CompareString(ComboBox2.Text, "0", false) != 0)
+            {
+                Button3.Text = "Wait " + ComboBox2.Text + " minutes";
+                Button3.Enabled = false;
+                Button2.Enabled = false;
+                // ComboBox2 holds the delay in minutes, e.g. "15" gives 15 × 60000 = 900000 ms.
+                // Typed text that is not a number throws here.
+                Timer2.Interval = Conversions.ToInteger(Operators.MultiplyObject(Conversion.Int(ComboBox2.Text), 60000));
+                // The start time is shown so the user can see when the wait began.
+                TextBox3.Text = Conversions.ToString(DateAndTime.TimeOfDay);
+                TextBox3.Update();
+                geciktir = true;
+                Timer2.Enabled = true;
+            }
+        }
+
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            // geciktir makes the delayed run fire only once. Timer2 itself is left enabled, so
+            // later ticks pass through without acting until Button3 sets the flag again.
+            if (geciktir)
+            {
+                geciktir = false;
+                Button3.Text = "Delayed Backup";
+                Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                Button3.Enabled = true;
+            }
+        }
+    }
+}
