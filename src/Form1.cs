@@ -224,12 +224,57 @@ namespace IncBackup
             }
         }
 
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            // The whole list replaces the file, one line a row, in the fixed-width layout that
+            // Form1_Load reads back. LSet pads each field with spaces and cuts it to its width.
+            StreamWriter sw = new StreamWriter("c:\\windows\\incbackup.ini");
+            foreach (DataRow row in folders.Rows)
+            {
+                sw.WriteLine("|" + Strings.LSet(Conversions.ToString(row["mainfold"]), 50) + Strings.LSet(Conversions.ToString(row["backfold"]), 50) + Strings.LSet(Conversions.ToString(row["newcopy"]), 3) + Strings.LSet(Conversions.ToString(row["oldcopy"]), 3) + Strings.LSet(Conversions.ToString(row["subfold"]), 3) + Strings.LSet(Conversions.ToString(row["except"]), 20) + Strings.LSet(Conversions.ToString(row["newfold"]), 2) + Strings.LSet(Conversions.ToString(row["oldfold"]), 2));
+            }
+            sw.Close();
+        }
+
         private void Button6_Click(object sender, EventArgs e)
         {
 
         }
         private string secilen;
         private bool geciktir;
+        private void filecomp_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(csifre.Text, "", false) == 0)
+            {
+                Interaction.MsgBox("You need to enter a password into C.File password field !", MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            // WinRAR's command-line rar adds today's "-New" folder of every row, with its
+            // subfolders, to the archive that emailsend_Click_1 sends, e.g.
+            // rar a -r "-pxyz" "c:\temp\incbackup-24-3-05.rar" "D:\Backup\24-3-05-New"
+            string gun = Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd");
+            string komut = "rar a -r \"-p" + csifre.Text + "\" \"c:\\temp\\incbackup-" + gun + ".rar\"";
+            foreach (DataRow row in folders.Rows)
+            {
+                secilen = Conversions.ToString(row["newfold"] + Strings.Mid(Conversions.ToString(row["backfold"]), 3) + "\\" + gun + "-New");
+                if (Directory.Exists(secilen))
+                {
+                    komut = komut + " \"" + secilen + "\"";
+                }
+            }
+            try
+            {
+                Interaction.Shell(komut, AppWinStyle.Hide, true);
+            }
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+            email_enable(true);
+        }
+
         private void emailsend_Click_1(object sender, EventArgs e)
         {
             if (Operators.CompareString(sifre.Text, "", false) == 0)
@@ -309,6 +354,101 @@ namespace IncBackup
             {
                 return false;
             }
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            // Every row is checked in turn. A file is copied when the backup folder has no file at
+            // the same relative path (new) or an older one (updated); other files are left alone.
+            string gun = Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd");
+            int sayi = 0;
+            foreach (DataRow row in folders.Rows)
+            {
+                string anafold = Conversions.ToString(row["mainfold"]);
+                string yedekfold = Conversions.ToString(row["backfold"]);
+                listbox2.Items.Clear();
+                if (!Directory.Exists(anafold))
+                {
+                    ListBox4.Items.Add(anafold + " : main folder not found");
+                }
+                else if (Operators.CompareString(Conversions.ToString(row["subfold"]), "Yes", false) == 0)
+                {
+                    listbox2.Items.AddRange(Directory.GetFiles(anafold, "*", SearchOption.AllDirectories));
+                }
+                else
+                {
+                    listbox2.Items.AddRange(Directory.GetFiles(anafold));
+                }
+                for (int i = 0; i < listbox2.Items.Count; i++)
+                {
+                    secilen = Conversions.ToString(listbox2.Items[i]);
+                    TextBox1.Text = secilen;
+                    TextBox1.Update();
+                    // Files named in the except text (thumbs.db by default) are skipped, whatever their case.
+                    if (Strings.InStr(Conversions.ToString(row["except"]), Path.GetFileName(secilen), CompareMethod.Text) > 0)
+                    {
+                        continue;
+                    }
+                    // The path below the main folder, e.g. "\Docs\a.txt", is kept in every copy.
+                    string yol = Strings.Mid(secilen, Strings.Len(anafold) + 1);
+                    backfile = yedekfold + yol;
+                    try
+                    {
+                        if (File.Exists(backfile))
+                        {
+                            if (DateTime.Compare(File.GetLastWriteTime(secilen), File.GetLastWriteTime(backfile)) <= 0)
+                            {
+                                continue;
+                            }
+                            if (Operators.CompareString(Conversions.ToString(row["oldcopy"]), "Yes", false) == 0)
+                            {
+                                file_copy(backfile, Conversions.ToString(row["oldfold"]) + Strings.Mid(yedekfold, 3) + "\\" + gun + "-Old" + yol);
+                            }
+                        }
+                        file_copy(secilen, backfile);
+                        if (Operators.CompareString(Conversions.ToString(row["newcopy"]), "Yes", false) == 0)
+                        {
+                            file_copy(secilen, Conversions.ToString(row["newfold"]) + Strings.Mid(yedekfold, 3) + "\\" + gun + "-New" + yol);
+                        }
+                        ListBox1.Items.Add(secilen);
+                        sayi = sayi + 1;
+                        TextBox2.Text = Conversions.ToString(sayi);
+                        TextBox2.Update();
+                    }
+                    catch (System.Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ListBox4.Items.Add(secilen + " : " + ex.Message);
+                        ProjectData.ClearProjectError();
+                    }
+                }
+                // As in Form1_Load, today's "yy-M-dd-New" folder shows the compress controls.
+                if (Directory.Exists(yedekfold + "\\" + gun + "-New") && !filecomp.Visible)
+                {
+                    csifrelab.Visible = true;
+                    csifre.Visible = true;
+                    filecomp.Visible = true;
+                    email_enable(true);
+                }
+            }
+            Button2.Enabled = true;
+            // ComboBox1 repeats the backup every N minutes on Timer1; "0" turns the repeat off.
+            if (Operators.CompareString(ComboBox1.Text, "0", false) != 0)
+            {
+                Timer1.Interval = Conversions.ToInteger(Operators.MultiplyObject(Conversion.Int(ComboBox1.Text), 60000));
+                Timer1.Enabled = true;
+            }
+            else
+            {
+                Timer1.Enabled = false;
+            }
+        }
+
+        // Copies a file, making its folder first; an existing copy is overwritten.
+        private void file_copy(string source, string target)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(source, target, true);
         }
 
         private void Timer1_Tick(object sender, EventArgs e)

@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using Xunit;
+
+// Jobs 1-3: start, pick a folder, add to list.
+public class FolderListTests
+{
+    static string Line(string main, string back, string newcopy, string oldcopy, string subfold, string except, string newfold, string oldfold)
+    {
+        return "|" + main.PadRight(50) + back.PadRight(50) + newcopy.PadRight(3) + oldcopy.PadRight(3) + subfold.PadRight(3) + except.PadRight(20) + newfold.PadRight(2) + oldfold.PadRight(2);
+    }
+
+    [Fact]
+    public void StartLoadsTheFolderListFromTheIniFile()
+    {
+        Ui.Run(dir =>
+        {
+            File.WriteAllLines(Path.Combine(dir, "c:", "windows", "incbackup.ini"), new[]
+            {
+                Line("/data/docs", "/back/docs", "Yes", "No", "Yes", "thumbs.db", "/b", "/b"),
+                "a line that is not a row",
+                Line("/data/mail", "/store/mail", "No", "Yes", "No", "a.tmp", "/s", "/x"),
+            });
+            var form = Ui.Open();
+            Assert.Equal("Incremental Backup", form.Text);
+            Assert.Equal(new[]
+            {
+                new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
+                new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/x", "No", "a.tmp" },
+            }, Ui.Rows(form));
+            Assert.Equal(2, form.DataGridView1.Rows.Count);
+            Assert.False(form.filecomp.Visible);
+        });
+    }
+
+    [Fact]
+    public void DoubleClickOnTheMainFolderBoxPicksAFolderFromTheDesktop()
+    {
+        Ui.Run(dir =>
+        {
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Path.Combine(dir, "Desktop"));
+            Directory.CreateDirectory(Path.Combine(dir, "Desktop", "photos"));
+            var form = Ui.Open();
+            Ui.PickFolder(form.mainfold, "photos");
+            Assert.Equal(Path.Combine(dir, "Desktop", "photos"), form.mainfold.Text);
+        });
+    }
+
+    [Fact]
+    public void AddToListAddsARowAndEmptyBoxesGiveTheMessage()
+    {
+        Ui.Run(dir =>
+        {
+            var form = Ui.Open();
+            Ui.Add(form, "/data/docs", "/back/docs");
+            Ui.Add(form, "/data/mail", "/store/mail", newcopy: false, oldcopy: true, subfold: false);
+            Assert.Equal(new[]
+            {
+                new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
+                new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/s", "No", "thumbs.db" },
+            }, Ui.Rows(form));
+            form.mainfold.Text = "";
+            form.backfold.Text = "";
+            Assert.Equal(new[] { "You need to enter main and backup folder names !" }, Ui.Click(form.Button1, "OK"));
+            Assert.Equal(2, Ui.Rows(form).Length);
+        });
+    }
+}
