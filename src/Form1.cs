@@ -218,9 +218,9 @@ namespace IncBackup
             MsgBoxResult ans = Interaction.MsgBox("Would you like to delete this row ?", MsgBoxStyle.OkCancel, null);
             if (ans == MsgBoxResult.Ok && DataGridView1.CurrentRow != null)
             {
-                // Removing the grid row also removes the bound row from the folders table. Nothing
+                // The bound row is removed from the folders table, and so from the grid. Nothing
                 // is written to the ini file until the folder list is saved.
-                DataGridView1.Rows.Remove(DataGridView1.CurrentRow);
+                folders.Rows.Remove(((DataRowView)DataGridView1.CurrentRow.DataBoundItem).Row);
             }
         }
 

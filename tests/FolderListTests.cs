@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// Jobs 1-3: start, pick a folder, add to list.
+// Jobs 1-4: start, pick a folder, add to list, remove from list.
 public class FolderListTests
 {
     static string Line(string main, string back, string newcopy, string oldcopy, string subfold, string except, string newfold, string oldfold)
@@ -63,6 +63,24 @@ public class FolderListTests
             form.backfold.Text = "";
             Assert.Equal(new[] { "You need to enter main and backup folder names !" }, Ui.Click(form.Button1, "OK"));
             Assert.Equal(2, Ui.Rows(form).Length);
+        });
+    }
+
+    [Fact]
+    public void RemoveFromListRemovesTheCurrentRowAfterOk()
+    {
+        Ui.Run(dir =>
+        {
+            var form = Ui.Open();
+            Ui.Add(form, "/data/docs", "/back/docs");
+            Ui.Add(form, "/data/mail", "/store/mail");
+            form.DataGridView1.CurrentCell = form.DataGridView1.Rows[0].Cells[0];
+            Assert.Equal(new[] { "Would you like to delete this row ?" }, Ui.Click(form.Button4, "Cancel"));
+            Assert.Equal(2, Ui.Rows(form).Length);
+            Ui.Click(form.Button4, "OK");
+            Assert.Equal("/data/mail", Ui.Rows(form)[0][0]);
+            Assert.Single(Ui.Rows(form));
+            Assert.Single(form.DataGridView1.Rows);
         });
     }
 }
