@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// Jobs 1-4: start, pick a folder, add to list, remove from list.
+// Jobs 1-5: start, pick a folder, add to list, remove from list, save the list.
 public class FolderListTests
 {
     static string Line(string main, string back, string newcopy, string oldcopy, string subfold, string except, string newfold, string oldfold)
@@ -81,6 +81,27 @@ public class FolderListTests
             Assert.Equal("/data/mail", Ui.Rows(form)[0][0]);
             Assert.Single(Ui.Rows(form));
             Assert.Single(form.DataGridView1.Rows);
+        });
+    }
+
+    [Fact]
+    public void SaveFolderListIsLoadedAtTheNextStart()
+    {
+        Ui.Run(dir =>
+        {
+            var form = Ui.Open();
+            Ui.Add(form, "/data/docs", "/back/docs");
+            Ui.Add(form, "/data/gone", "/back/gone");
+            Ui.Add(form, "/data/mail", "/store/mail", newcopy: false, oldcopy: true, subfold: false);
+            form.DataGridView1.CurrentCell = form.DataGridView1.Rows[1].Cells[0];
+            Ui.Click(form.Button4, "OK");
+            Ui.Click(form.Button5);
+            form.Close();
+            Assert.Equal(new[]
+            {
+                new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
+                new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/s", "No", "thumbs.db" },
+            }, Ui.Rows(Ui.Open()));
         });
     }
 }
