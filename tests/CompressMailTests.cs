@@ -1,0 +1,102 @@
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using IncBackup;
+using Xunit;
+
+// Jobs 9-10: compress today's -New folders with rar (stubs/rar on PATH) and send the archive.
+public class CompressMailTests
+{
+    static Form1 BackedUp(string dir)
+    {
+        string main = Path.Combine(dir, "main");
+        Ui.Write(Path.Combine(main, "a.txt"), "a");
+        Ui.Write(Path.Combine(main, "sub", "b.txt"), "b");
+        var form = Ui.Open();
+        Ui.Add(form, main, Path.Combine(dir, "back"));
+        Ui.Click(form.Button2);
+        return form;
+    }
+
+    static Process Start(string program, string arguments)
+    {
+        return Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+    }
+
+    static string SevenZip(string arguments, out int exitCode)
+    {
+        var process = Start("7z", arguments);
+        string output = process.StandardOutput.ReadToEnd();
+        process.WaitForExit();
+        exitCode = process.ExitCode;
+        return output;
+    }
+
+    [Fact]
+    public void CompressNewFilesMakesAPasswordProtectedArchiveOnlyWithAPassword()
+    {
+        Ui.Run(dir =>
+        {
+            var form = BackedUp(dir);
+            string archive = Path.Combine(dir, "c:\\temp\\incbackup-" + Ui.Today + ".rar");
+            Assert.True(form.filecomp.Visible);
+            Assert.Equal(new[] { "You need to enter a password into C.File password field !" }, Ui.Click(form.filecomp, "OK"));
+            Assert.False(File.Exists(archive));
+
+            form.csifre.Text = "pass word";
+            Ui.Click(form.filecomp);
+            int exitCode;
+            string listing = SevenZip("l \"-ppass word\" \"" + archive + "\"", out exitCode);
+            Assert.Contains(Ui.Today + "-New/a.txt", listing);
+            Assert.Contains(Ui.Today + "-New/sub/b.txt", listing);
+            SevenZip("t -pwrong \"" + archive + "\"", out exitCode);
+            Assert.NotEqual(0, exitCode);
+            Assert.True(form.emailsend.Visible);
+        });
+    }
+
+    [Fact]
+    public void SendRarFileByEmailDeliversTheArchiveAndSavesTheSettings()
+    {
+        Ui.Run(dir =>
+        {
+            var form = BackedUp(dir);
+            form.csifre.Text = "secret";
+            Ui.Click(form.filecomp);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+            listener.Stop();
+            var server = Start("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:" + port);
+            var received = new StringBuilder();
+            server.OutputDataReceived += (s, e) => { lock (received) received.AppendLine(e.Data); };
+            server.BeginOutputReadLine();
+            try
+            {
+                Ui.WaitFor(() => { try { new TcpClient("127.0.0.1", int.Parse(port)).Close(); return true; } catch (SocketException) { return false; } });
+                form.emailadr.Text = "me@example.com";
+                form.toadr.Text = "you@example.com";
+                form.smtpadr.Text = "127.0.0.1";
+                form.smtpport.Text = port;
+                Assert.Equal(new[] { "You need to enter your password into password field !" }, Ui.Click(form.emailsend, "OK"));
+                form.sifre.Text = "secret";
+                Assert.Equal("The e-mail has been sent.", Ui.Click(form.emailsend, "Yes", "OK")[1]);
+                Ui.WaitFor(() => { lock (received) return received.ToString().Contains("END MESSAGE"); });
+                string message = received.ToString();
+                Assert.Equal(1, message.Split(new[] { "MESSAGE FOLLOWS" }, System.StringSplitOptions.None).Length - 1);
+                Assert.Contains("To: you@example.com", message);
+                Assert.Contains("filename=incbackup-" + Ui.Today + ".rar", message);
+            }
+            finally
+            {
+                server.Kill();
+            }
+            form.Close();
+            var again = Ui.Open();
+            Assert.Equal(new[] { "me@example.com", "you@example.com", "127.0.0.1", port },
+                new[] { again.emailadr.Text, again.toadr.Text, again.smtpadr.Text, again.smtpport.Text });
+        });
+    }
+}
