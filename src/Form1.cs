@@ -396,7 +396,7 @@ namespace IncBackup
                     {
                         if (File.Exists(backfile))
                         {
-                            if (DateTime.Compare(File.GetLastWriteTime(secilen), File.GetLastWriteTime(backfile)) <= 0)
+                            if (File.GetLastWriteTime(secilen) <= File.GetLastWriteTime(backfile))
                             {
                                 continue;
                             }

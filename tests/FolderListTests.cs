@@ -5,6 +5,13 @@ using Xunit;
 // Jobs 1-5: start, pick a folder, add to list, remove from list, save the list.
 public class FolderListTests
 {
+    // The rows that the tests add with Ui.Add, as the folder list holds them.
+    static readonly string[][] Added =
+    {
+        new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
+        new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/s", "No", "thumbs.db" },
+    };
+
     static string Line(string main, string back, string newcopy, string oldcopy, string subfold, string except, string newfold, string oldfold)
     {
         return "|" + main.PadRight(50) + back.PadRight(50) + newcopy.PadRight(3) + oldcopy.PadRight(3) + subfold.PadRight(3) + except.PadRight(20) + newfold.PadRight(2) + oldfold.PadRight(2);
@@ -54,11 +61,7 @@ public class FolderListTests
             var form = Ui.Open();
             Ui.Add(form, "/data/docs", "/back/docs");
             Ui.Add(form, "/data/mail", "/store/mail", newcopy: false, oldcopy: true, subfold: false);
-            Assert.Equal(new[]
-            {
-                new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
-                new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/s", "No", "thumbs.db" },
-            }, Ui.Rows(form));
+            Assert.Equal(Added, Ui.Rows(form));
             form.mainfold.Text = "";
             form.backfold.Text = "";
             Assert.Equal(new[] { "You need to enter main and backup folder names !" }, Ui.Click(form.Button1, "OK"));
@@ -97,11 +100,7 @@ public class FolderListTests
             Ui.Click(form.Button4, "OK");
             Ui.Click(form.Button5);
             form.Close();
-            Assert.Equal(new[]
-            {
-                new[] { "/data/docs", "/back/docs", "Yes", "/b", "No", "/b", "Yes", "thumbs.db" },
-                new[] { "/data/mail", "/store/mail", "No", "/s", "Yes", "/s", "No", "thumbs.db" },
-            }, Ui.Rows(Ui.Open()));
+            Assert.Equal(Added, Ui.Rows(Ui.Open()));
         });
     }
 }
