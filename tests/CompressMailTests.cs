@@ -11,11 +11,11 @@ public class CompressMailTests
 {
     static Form1 BackedUp(string dir)
     {
-        string main = Path.Combine(dir, "main");
-        Ui.Write(Path.Combine(main, "a.txt"), "a");
-        Ui.Write(Path.Combine(main, "sub", "b.txt"), "b");
+        Ui.Write(Path.Combine(dir, "docs", "a.txt"), "a");
+        Ui.Write(Path.Combine(dir, "mail", "sub", "b.txt"), "b");
         var form = Ui.Open();
-        Ui.Add(form, main, Path.Combine(dir, "back"));
+        Ui.Add(form, Path.Combine(dir, "docs"), Path.Combine(dir, "back", "docs"));
+        Ui.Add(form, Path.Combine(dir, "mail"), Path.Combine(dir, "back", "mail"));
         Ui.Click(form.Button2);
         return form;
     }
@@ -49,8 +49,8 @@ public class CompressMailTests
             Ui.Click(form.filecomp);
             int exitCode;
             string listing = SevenZip("l \"-ppass word\" \"" + archive + "\"", out exitCode);
-            Assert.Contains(Ui.Today + "-New/a.txt", listing);
-            Assert.Contains(Ui.Today + "-New/sub/b.txt", listing);
+            Assert.Contains("back/docs/" + Ui.Today + "-New/a.txt", listing);
+            Assert.Contains("back/mail/" + Ui.Today + "-New/sub/b.txt", listing);
             SevenZip("t -pwrong \"" + archive + "\"", out exitCode);
             Assert.NotEqual(0, exitCode);
             Assert.True(form.emailsend.Visible);
