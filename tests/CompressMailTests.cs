@@ -97,6 +97,7 @@ public class CompressMailTests
             var again = Ui.Open();
             Assert.Equal(new[] { "me@example.com", "you@example.com", "127.0.0.1", port },
                 new[] { again.emailadr.Text, again.toadr.Text, again.smtpadr.Text, again.smtpport.Text });
+            Microsoft.VisualBasic.Interaction.DeleteSetting("Incbackup");
         });
     }
 }
