@@ -100,7 +100,18 @@ namespace IncBackup
                 rowid["oldfold"] = Strings.Mid(backfold.Text, 1, 2);
                 // New rows always start with "thumbs.db" as the excepted file.
                 rowid["except"] = "thumbs.db";
-                folders.Rows.Add(rowid);
+                // A main folder that is already in the list breaks the primary key; the
+                // message says so and the list is left as it was.
+                try
+                {
+                    folders.Rows.Add(rowid);
+                }
+                catch (System.Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+                    ProjectData.ClearProjectError();
+                }
             }
             else
             {
@@ -144,7 +155,7 @@ namespace IncBackup
             folders.Columns[6].AllowDBNull = true;
             folders.Columns[7].AllowDBNull = true;
             // mainfold is the primary key, so each main folder can appear only once. Adding it
-            // again from Button1 throws a ConstraintException.
+            // again, from Button1 or the ini file, throws a ConstraintException.
             folders.PrimaryKey = new DataColumn[] { folders.Columns[0] };
             // The columns must exist before binding, because the header renames below index
             // DataGridView1.Columns in the order they were added.
@@ -162,8 +173,8 @@ namespace IncBackup
             try
             {
                 // The folder list is read from a fixed-width file, and lines that do not start
-                // with "|" are skipped. Any failure, including a missing file, is swallowed by the
-                // catch below, so the form still opens with an empty list.
+                // with "|" are skipped. Any other failure, including a missing file, is swallowed
+                // by the catch below, so the form still opens with an empty list.
                 StreamReader sr = new StreamReader("c:\\windows\\incbackup.ini");
                 string read_line;
                 while (true)
@@ -199,9 +210,18 @@ namespace IncBackup
                             email_enable(true);
                         }
                         // Rows.Add throws on a duplicate mainfold because that column is the
-                        // primary key. The catch then ends the whole load, so rows after a
-                        // duplicate line are not read.
-                        folders.Rows.Add(rowid);
+                        // primary key. The duplicate line is shown and skipped, and the rows
+                        // after it are still read.
+                        try
+                        {
+                            folders.Rows.Add(rowid);
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ProjectData.SetProjectError(ex);
+                            Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+                            ProjectData.ClearProjectError();
+                        }
                     }
                 }
                 sr.Close();

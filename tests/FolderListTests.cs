@@ -54,13 +54,17 @@ public class FolderListTests
     }
 
     [Fact]
-    public void AddToListAddsARowAndEmptyBoxesGiveTheMessage()
+    public void AddToListAddsARowAndEmptyBoxesOrAListedMainFolderGiveAMessage()
     {
         Ui.Run(dir =>
         {
             var form = Ui.Open();
             Ui.Add(form, "/data/docs", "/back/docs");
             Ui.Add(form, "/data/mail", "/store/mail", newcopy: false, oldcopy: true, subfold: false);
+            Assert.Equal(Added, Ui.Rows(form));
+            form.mainfold.Text = "/data/docs";
+            form.backfold.Text = "/other/docs";
+            Assert.Contains("'/data/docs' is already present", Assert.Single(Ui.Click(form.Button1, "OK")));
             Assert.Equal(Added, Ui.Rows(form));
             form.mainfold.Text = "";
             form.backfold.Text = "";
