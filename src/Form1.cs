@@ -316,9 +316,10 @@ namespace IncBackup
             }
             emailsend.Text = "Wait (E-mail is sending)";
             emailsend.Enabled = false;
+            System.Net.Mail.MailMessage myMessage = null;
             try
             {
-                var myMessage = new System.Net.Mail.MailMessage();
+                myMessage = new System.Net.Mail.MailMessage();
                 myMessage.From = new System.Net.Mail.MailAddress(emailadr.Text);
                 myMessage.To.Add(toadr.Text);
                 myMessage.Subject = "Backup";
@@ -330,6 +331,8 @@ namespace IncBackup
                 // A non-numeric port text throws here and is reported by the catch below.
                 smtpServer.Port = Conversions.ToInteger(smtpport.Text);
                 smtpServer.Host = smtpadr.Text;
+                // The connection is encrypted (STARTTLS) before the password is sent.
+                smtpServer.EnableSsl = true;
                 smtpServer.Send(myMessage);
                 emailsend.Text = "Send .rar file by E-mail";
                 emailsend.Enabled = true;
@@ -346,7 +349,12 @@ namespace IncBackup
                 Interaction.MsgBox(ex2.ToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
-            // The button is reset after both success and failure, so it never stays disabled.
+            // After both success and failure the attachment is disposed, which closes the archive,
+            // and the button is reset, so it never stays disabled.
+            if (myMessage != null)
+            {
+                myMessage.Attachments.Dispose();
+            }
             emailsend.Text = "Send .rar file by E-mail";
             emailsend.Enabled = true;
         }

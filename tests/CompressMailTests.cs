@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using IncBackup;
 using Xunit;
@@ -58,7 +59,7 @@ public class CompressMailTests
     }
 
     [Fact]
-    public void SendRarFileByEmailDeliversTheArchiveAndSavesTheSettings()
+    public void SendRarFileByEmailDeliversTheArchiveOverTlsAndSavesTheSettings()
     {
         Ui.Run(dir =>
         {
@@ -69,7 +70,13 @@ public class CompressMailTests
             listener.Start();
             string port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
             listener.Stop();
-            var server = Start("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:" + port);
+            // The server takes the login only after STARTTLS, with a certificate made here that
+            // the send trusts alone.
+            Start("openssl", "req -x509 -newkey rsa:2048 -nodes -keyout tls.key -out tls.crt -subj /CN=localhost -days 1").WaitForExit();
+            var certificate = new X509Certificate2("tls.crt");
+            ServicePointManager.ServerCertificateValidationCallback = (s, cert, chain, errors) => certificate.Equals(cert);
+            string script = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "smtp-server.py");
+            var server = Start("/usr/bin/python3", "-u \"" + script + "\" " + port + " tls.crt tls.key me@example.com secret");
             var received = new StringBuilder();
             server.OutputDataReceived += (s, e) => { lock (received) received.AppendLine(e.Data); };
             server.BeginOutputReadLine();
@@ -92,6 +99,7 @@ public class CompressMailTests
             finally
             {
                 server.Kill();
+                ServicePointManager.ServerCertificateValidationCallback = null;
             }
             form.Close();
             var again = Ui.Open();
