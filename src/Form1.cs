@@ -460,8 +460,9 @@ namespace IncBackup
                 }
             }
             Button2.Enabled = true;
-            // ComboBox1 repeats the backup every N minutes on Timer1; "0" turns the repeat off.
-            if (Operators.CompareString(ComboBox1.Text, "0", false) != 0)
+            // ComboBox1 repeats the backup every N minutes on Timer1; "0", or text that is not a
+            // number, turns the repeat off.
+            if (Operators.CompareString(ComboBox1.Text, "0", false) != 0 && Information.IsNumeric(ComboBox1.Text))
             {
                 Timer1.Interval = Conversions.ToInteger(Operators.MultiplyObject(Conversion.Int(ComboBox1.Text), 60000));
                 Timer1.Enabled = true;
@@ -488,14 +489,13 @@ namespace IncBackup
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            // A delay of "0" does nothing, so no timer is started.
-            if (Operators.CompareString(ComboBox2.Text, "0", false) != 0)
+            // A delay of "0", or one that is not a number, does nothing, so no timer is started.
+            if (Operators.CompareString(ComboBox2.Text, "0", false) != 0 && Information.IsNumeric(ComboBox2.Text))
             {
                 Button3.Text = "Wait " + ComboBox2.Text + " minutes";
                 Button3.Enabled = false;
                 Button2.Enabled = false;
                 // ComboBox2 holds the delay in minutes, e.g. "15" gives 15 × 60000 = 900000 ms.
-                // Typed text that is not a number throws here.
                 Timer2.Interval = Conversions.ToInteger(Operators.MultiplyObject(Conversion.Int(ComboBox2.Text), 60000));
                 // The start time is shown so the user can see when the wait began.
                 TextBox3.Text = Conversions.ToString(DateAndTime.TimeOfDay);
