@@ -563,7 +563,7 @@ namespace IncBackup {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized), global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.Windows.Forms.MouseEventHandler handler = new global::System.Windows.Forms.MouseEventHandler(this.TextBox1_MouseDoubleClick);
+                global::System.Windows.Forms.MouseEventHandler handler = new global::System.Windows.Forms.MouseEventHandler(this.backfold_MouseDoubleClick);
                 global::System.EventHandler handler2 = new global::System.EventHandler(this.backfold_TextChanged);
                 if (this._backfold != null)
                 {
@@ -596,7 +596,7 @@ namespace IncBackup {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized), global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.Windows.Forms.MouseEventHandler handler = new global::System.Windows.Forms.MouseEventHandler(this.basefold_MouseDoubleClick);
+                global::System.Windows.Forms.MouseEventHandler handler = new global::System.Windows.Forms.MouseEventHandler(this.mainfold_MouseDoubleClick);
                 if (this._mainfold != null)
                 {
                     this._mainfold.MouseDoubleClick -= handler;

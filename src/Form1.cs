@@ -28,7 +28,7 @@ namespace IncBackup
         private global::System.Data.DataTable folders = new global::System.Data.DataTable();
         private global::System.Data.DataRow rowid;
 
-        private void basefold_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        private void mainfold_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
         {
             theFolderBrowser.Description = "Please select main folder for checking";
             theFolderBrowser.ShowNewFolderButton = false;
@@ -40,7 +40,7 @@ namespace IncBackup
             }
         }
 
-        private void TextBox1_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        private void backfold_MouseDoubleClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
         {
 
             theFolderBrowser.Description = "Please select backup folder";
@@ -361,9 +361,9 @@ namespace IncBackup
 
         /// <summary>
         /// The e-mail controls are shown only when today's archive exists. The argument is not
-        /// read, and the result is ignored by the caller in Form1_Load.
+        /// read, and the result is ignored by its callers.
         /// </summary>
-        private object email_enable(bool a1)
+        private object email_enable(bool enable)
         {
             if (File.Exists("c:\\temp\\incbackup-" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar"))
             {
