@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
-using System.Runtime.CompilerServices;
 
 
 namespace IncBackup
@@ -202,7 +201,7 @@ namespace IncBackup
                         // folder, the compress controls are shown once. The !filecomp.Visible test
                         // keeps later rows from repeating this. For example, on 5 March 2024 the
                         // folder name is "24-3-05-New".
-                        if (Directory.Exists(Conversions.ToString(rowid["backfold"] + "\\" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + "-New")) && !filecomp.Visible)
+                        if (Directory.Exists(rowid["backfold"] + "\\" + Strings.Format(DateAndTime.Today, "yy-M-dd") + "-New") && !filecomp.Visible)
                         {
                             csifrelab.Visible = true;
                             csifre.Visible = true;
@@ -272,11 +271,11 @@ namespace IncBackup
             // WinRAR's command-line rar adds today's "-New" folder of every row, with its
             // subfolders, to the archive that emailsend_Click_1 sends, e.g.
             // rar a -r "-pxyz" "c:\temp\incbackup-24-3-05.rar" "D:\Backup\24-3-05-New"
-            string gun = Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd");
+            string gun = Strings.Format(DateAndTime.Today, "yy-M-dd");
             string komut = "rar a -r \"-p" + csifre.Text + "\" \"c:\\temp\\incbackup-" + gun + ".rar\"";
             foreach (DataRow row in folders.Rows)
             {
-                secilen = Conversions.ToString(row["newfold"] + Strings.Mid(Conversions.ToString(row["backfold"]), 3) + "\\" + gun + "-New");
+                secilen = row["newfold"] + Strings.Mid(Conversions.ToString(row["backfold"]), 3) + "\\" + gun + "-New";
                 if (Directory.Exists(secilen))
                 {
                     komut = komut + " \"" + secilen + "\"";
@@ -305,12 +304,12 @@ namespace IncBackup
             // The archive name depends on today's date, e.g. "c:\temp\incbackup-24-3-05.rar". An
             // archive made before midnight is not found after the date changes.
             string fileName = "c:\\temp\\incbackup-";
-            if (!File.Exists(fileName + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar"))
+            if (!File.Exists(fileName + Strings.Format(DateAndTime.Today, "yy-M-dd") + ".rar"))
             {
                 Interaction.MsgBox("You need to compress new files folder before send the e-mail ", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            if (Interaction.MsgBox("Would you like to send c:\\temp\\incbackup-" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar file by e-mail to " + toadr.Text + " ?", MsgBoxStyle.YesNo, null) != MsgBoxResult.Yes)
+            if (Interaction.MsgBox("Would you like to send c:\\temp\\incbackup-" + Strings.Format(DateAndTime.Today, "yy-M-dd") + ".rar file by e-mail to " + toadr.Text + " ?", MsgBoxStyle.YesNo, null) != MsgBoxResult.Yes)
             {
                 return;
             }
@@ -324,7 +323,7 @@ namespace IncBackup
                 myMessage.To.Add(toadr.Text);
                 myMessage.Subject = "Backup";
                 myMessage.Body = "This e-mail sent from the incbackup software.";
-                System.Net.Mail.Attachment att = new System.Net.Mail.Attachment(fileName + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar");
+                System.Net.Mail.Attachment att = new System.Net.Mail.Attachment(fileName + Strings.Format(DateAndTime.Today, "yy-M-dd") + ".rar");
                 myMessage.Attachments.Add(att);
                 System.Net.Mail.SmtpClient smtpServer = new System.Net.Mail.SmtpClient();
                 smtpServer.Credentials = new System.Net.NetworkCredential(emailadr.Text, sifre.Text);
@@ -345,8 +344,7 @@ namespace IncBackup
             catch (System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.ToString(), MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
             // After both success and failure the attachment is disposed, which closes the archive,
@@ -365,7 +363,7 @@ namespace IncBackup
         /// </summary>
         private object email_enable(bool enable)
         {
-            if (File.Exists("c:\\temp\\incbackup-" + Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd") + ".rar"))
+            if (File.Exists("c:\\temp\\incbackup-" + Strings.Format(DateAndTime.Today, "yy-M-dd") + ".rar"))
             {
                 emaillab.Visible = true;
                 emailadr.Visible = true;
@@ -388,7 +386,7 @@ namespace IncBackup
         {
             // Every row is checked in turn. A file is copied when the backup folder has no file at
             // the same relative path (new) or an older one (updated); other files are left alone.
-            string gun = Strings.Format(Conversions.ToDate(DateAndTime.Today.Date), "yy-M-dd");
+            string gun = Strings.Format(DateAndTime.Today, "yy-M-dd");
             int sayi = 0;
             foreach (DataRow row in folders.Rows)
             {
@@ -484,7 +482,7 @@ namespace IncBackup
         {
             // Timer1 re-runs the full backup on each tick, using the same handler as the manual
             // button.
-            Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+            Button2_Click(sender, e);
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -513,7 +511,7 @@ namespace IncBackup
             {
                 geciktir = false;
                 Button3.Text = "Delayed Backup";
-                Button2_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                Button2_Click(sender, e);
                 Button3.Enabled = true;
             }
         }
