@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// Jobs 6-8: the backup, run by hand, repeated on Timer1 and delayed on Timer2.
+// The backup, run by hand, repeated on Timer1 and delayed on Timer2.
 public class BackupTests
 {
     [Fact]

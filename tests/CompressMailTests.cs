@@ -7,7 +7,7 @@ using System.Text;
 using IncBackup;
 using Xunit;
 
-// Jobs 9-10: compress today's -New folders with rar (stubs/rar on PATH) and send the archive.
+// Compress today's -New folders with rar (stubs/rar on PATH) and send the archive.
 public class CompressMailTests
 {
     static Form1 BackedUp(string dir)

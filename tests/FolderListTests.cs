@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-// Jobs 1-5: start, pick a folder, add to list, remove from list, save the list.
+// Start, pick a folder, add to list, remove from list, save the list.
 public class FolderListTests
 {
     // The rows that the tests add with Ui.Add, as the folder list holds them.
